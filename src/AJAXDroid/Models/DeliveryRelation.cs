@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class DeliveryRelation
+    {
+        public string RelationDesc {get; set;}
+    }
+}

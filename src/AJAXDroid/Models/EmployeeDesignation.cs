@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class EmployeeDesignation
+    {
+        public string Designation {get; set;}
+    }
+}

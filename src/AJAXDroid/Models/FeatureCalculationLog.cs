@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class FeatureCalculationLog
+    {
+        public string CNNo {get; set;}
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace valriZa.Models
+{
+    public class CMSALLCourierOfficer
+    {
+        public int CourierID { get; set; }
+        public string CourierName { get; set; }
+        public string Designation { get; set; }
+        public Nullable<int> BranchID { get; set; }
+        public string BranchName { get; set;  }
+    }
+}

@@ -1,0 +1,9 @@
+namespace valriZa.Models
+{
+    public class CMSBranch
+    {
+        public int BranchID { get; set; }
+        public string BranchName { get; set; }
+        public int IsAvtive { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class CNForReturn
+    {
+        public string CNNo { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class CNListForSaleOrderStatusReport
+    {
+        public string CNNo { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace valriZa.Models
+{
+    public class ComplaintProgress
+    {
+        public int ComplaintProgressID { get; set; }
+        public string ComplaintProgressDesc { get; set; }
+        public string ComplaintProgressShortDesc { get; set; }   
+    }
+}

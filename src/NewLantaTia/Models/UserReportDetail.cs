@@ -1,0 +1,8 @@
+namespace valriZa.Models
+{
+    public class UserReportDetail
+    {
+        public string UserID { get; set; }
+        public int ReportID { get; set; }
+    }
+}

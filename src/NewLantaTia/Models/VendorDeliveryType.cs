@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class VendorDeliveryType
+    {
+        public string DeliveryTypeDesc { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class VendorServiceType
+    {
+        public string ServiceTypeDesc { get; set; }
+    }
+}

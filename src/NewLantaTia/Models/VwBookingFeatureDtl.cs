@@ -1,0 +1,8 @@
+namespace valriZa.Models
+{
+    public class VwBookingFeatureDtl
+    {
+        public string CNNO { get; set; }
+        public double FeatureRate { get; set; }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+
+namespace valriZa.Models
+{
+    public class VwBookingSalesVerification
+    {
+        public string DestCityName { get; set; }
+        public string OriginCity { get; set; }
+        public string BranchName { get; set; }
+        public string FranchiseName { get; set; }
+        public string CourierName { get; set; }
+        public string ServiceTypeName { get; set; }
+        public long BookingDtlID { get; set; }
+        public int ModuleID { get; set; }
+        public string CNNo { get; set; }
+        public string PODFormat { get; set; }
+        public int CourierID { get; set; }
+        public double Weight { get; set; }
+        public double Pcs { get; set; }
+        public string Description { get; set; }
+        public int ServiceType { get; set; }
+        public int MyBox { get; set; }
+        public bool Holiday { get; set; }
+        public bool SpecialHandling { get; set; }
+        public string ShipperName { get; set; }
+        public string ShipperContact { get; set; }
+        public string ShipperHouseNo { get; set; }
+        public string ShipperStreetNo { get; set; }
+        public string ShipperBlock { get; set; }
+        public string ShipperLocation { get; set; }
+        public string ShipperArea { get; set; }
+        public string ShipperCity { get; set; }
+        public string ContactPerson { get; set; }
+        public string ContactNo { get; set; }
+        public string HouseNo { get; set; }
+        public string StreetNo { get; set; }
+        public string Block { get; set; }
+        public string Location { get; set; }
+        public string Area { get; set; }
+        public string City { get; set; }
+        public string PaymentMode { get; set; }
+        public string CNStatus { get; set; }
+        public Nullable<int> DestBranch { get; set; }
+        public int HomeBranchID { get; set; }
+        public string Code1 { get; set; }
+        public string Code2 { get; set; }
+        public Nullable<int> OrderID { get; set; }
+        public string PBagNum { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+        public string EditedBy { get; set; }
+        public Nullable<System.DateTime> EditedOn { get; set; }
+        public bool Locked { get; set; }
+        public string Address { get; set; }
+        public string AccountNo { get; set; }
+        public string TypePriority { get; set; }
+        public Nullable<int> PTypeID { get; set; }
+        public Nullable<int> ReBookedHomeBranchID { get; set; }
+        public string GPOStatus { get; set; }
+        public Nullable<System.DateTime> BookingTime { get; set; }
+        public float Discount { get; set; }
+        public double Amount { get; set; }
+        public Nullable<double> SpHandlingAmount { get; set; }
+        public bool IsReconciled { get; set; }
+        public Nullable<bool> IsVerified { get; set; }
+        public Nullable<int> FranchiseID { get; set; }
+        public string ReconciledBy { get; set; }
+        public Nullable<System.DateTime> ReconciledDate { get; set; }
+        public string VerifiedBy { get; set; }
+        public Nullable<System.DateTime> VerifiedDate { get; set; }
+        public Nullable<int> VerificationRefNo { get; set; }
+        public Nullable<double> CODAmount { get; set; }
+        public Nullable<double> InsuredAmount { get; set; }
+        public Nullable<System.DateTime> LastUpdateTime { get; set; }
+        public Nullable<double> GSTAmount { get; set; }
+        public Nullable<bool> IsPartialBooking { get; set; }
+        public Nullable<System.DateTime> ManifestDate { get; set; }
+        public Nullable<int> StationID { get; set; }
+        public Nullable<bool> IsCODVerified { get; set; }
+        public Nullable<double> InsuredPer { get; set; }
+        public string Remarks { get; set; }
+        public Nullable<bool> IsPortalBooking { get; set; }
+        public int PickupCourierID { get; set; }
+        public int SackStationID { get; set; }
+        public int TransitStationID { get; set; }
+        public Nullable<bool> IsCNConfirmed { get; set; }
+        public string CountryName { get; set; }
+        public double Expr1 { get; set; }
+        public double Expr2 { get; set; }
+        public double GrossAmt { get; set; }
+        public double GrossExclAmt { get; set; }
+        public double GrossInclAmt { get; set; }
+        public Nullable<System.DateTime> IsConfirmedDate { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class VwDeliveryPhaseBooking
+    {
+        public string CNNo { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace valriZa.Models
+{
+    public class vwBranchOperationLocking
+    {
+        public int BranchID { get; set; }
+        public string BranchName { get; set; }
+        public bool IsPhasesLocked { get; set; }
+    }
+}

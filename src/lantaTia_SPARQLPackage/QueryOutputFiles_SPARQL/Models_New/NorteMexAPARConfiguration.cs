@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public partial class NorteMexAPARConfiguration
+    {
+        public string ReceiptBookCode { get; set; }
+    }
+}

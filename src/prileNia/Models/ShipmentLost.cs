@@ -1,0 +1,14 @@
+using System;
+
+namespace valriZa.Models
+{
+    public class ShipmentLost
+    {
+        public string CNNo { get; set; }
+        public int BranchID { get; set; }
+        public System.DateTime TransDate { get; set; }
+        public string Remarks { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class ShipmentType
+    {
+        public string ShipmentType1 { get; set; }
+    }
+}

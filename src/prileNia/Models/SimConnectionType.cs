@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class SimConnectionType
+    {
+        public string ConnectionType { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class SimRelation
+    {
+        public string Relation { get; set; }
+    }
+}

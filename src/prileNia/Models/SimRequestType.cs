@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class SimRequestType
+    {
+        public string RequestType { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class SimStatusDesc
+    {
+        public string StatusDesc { get; set; }
+    }
+}

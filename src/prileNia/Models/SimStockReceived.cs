@@ -1,0 +1,16 @@
+using System;
+
+namespace valriZa.Models
+{
+    public class SimStockReceived
+    {
+        public int ReceivedID { get; set; }
+        public System.DateTime ReceivedDate { get; set; }
+        public int CourierID { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+        public string EditedBy { get; set; }
+        public Nullable<System.DateTime> EditedOn { get; set; }
+        public bool Locked { get; set; }
+    }
+}

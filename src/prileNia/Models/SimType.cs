@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class SimType
+    {
+        public string SimTypeDesc { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class SimVerificationStatu
+    {
+        public string SimVerificationStatus { get; set; }
+    }
+}

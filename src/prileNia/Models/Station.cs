@@ -1,0 +1,9 @@
+namespace valriZa.Models
+{
+    public class Station
+    {
+        public int StationID { get; set; }
+        public string StationDesc { get; set; }
+        public string StationShortDesc { get; set; }
+    }
+}

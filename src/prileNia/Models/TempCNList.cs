@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public class TempCNList
+    {
+        public string CNNo { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace valriZa.Models
+{
+    public class sysdiagram
+    {
+        public string name { get; set; }
+        public int principal_id { get; set; }
+        public int diagram_id { get; set; }
+        public Nullable<int> version { get; set; }
+        public byte[] definition { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+using valriZa.Models;
+using System;
+using System.Data;
+using System.Linq;
+using System.Web.Mvc;
+
+namespace valriZa.Controllers
+{
+    public class LoginController : Controller
+    {
+        // GET: Login
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+        public string CheckLogin(string loginId, string password, string newpassword)
+        {
+            var SuccessFlag = "true";
+            NORTEMEX_TESTEntities db = new NORTEMEX_TESTEntities();
+            try
+            {
+                WebUser WebUsers = new WebUser();
+                WebUsers = db.WebUsers.Where(x => x.LoginID == loginId && x.UserPassword == password).FirstOrDefault();
+                if (WebUsers != null)
+                {
+                    SuccessFlag = "true";
+                    Session["LoginID"] = WebUsers.LoginID;
+                    Session["LoginIDCheck"] = true;
+                    Session["UserName"] = WebUsers.Name;
+                    Session["AccountCodeID"] = WebUsers.AccountCodeID;
+                    Session["RoleID"] = WebUsers.Role;
+                }
+                else
+                {
+                    SuccessFlag = "false";
+                }
+            }
+            catch (Exception)
+            {
+                SuccessFlag = "false";
+            }
+            return SuccessFlag;
+        }
+    }
+}

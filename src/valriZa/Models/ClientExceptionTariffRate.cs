@@ -1,0 +1,16 @@
+namespace valriZa.Models
+{
+    public class ClientExceptionTariffRate
+    {
+        public int AccountCodeID { get; set; }
+        public int RateID { get; set; }
+        public int ServiceTypeID { get; set; }
+        public int FromCityID { get; set; }
+        public int ToCityID { get; set; }
+        public int SrNo { get; set; }
+        public string RateDesc { get; set; }
+        public double FromWeight { get; set; }
+        public double ToWeight { get; set; }
+        public double Rate { get; set; }
+    }
+}

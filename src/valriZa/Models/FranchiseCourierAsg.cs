@@ -1,0 +1,9 @@
+namespace valriZa.Models
+{
+    public class FranchiseCourierAsg
+       
+    {
+        public int CourierID { get; set; }
+        public int FranchiseID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace valriZa.Models
+{
+
+    public class GetSelectedCNMaterialDetail_Result
+    {
+        public int MaterialID { get; set; }
+        public string MaterialDesc { get; set; }
+        public double MaterialRate { get; set; }
+        public int AddMaterial { get; set; }
+    }
+}

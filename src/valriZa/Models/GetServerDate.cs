@@ -1,0 +1,9 @@
+using System;
+
+namespace valriZa.Models
+{
+    public class GetServerDate
+    {
+        public DateTime NewLUT { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace valriZa.Models
+{
+    public class GetUnManifestedCNForReturn_Result
+    {
+        public string CNNo { get; set; }
+        public string HomeBranch { get; set; }
+        public string DestCity { get; set; }
+        public string DestBranch { get; set; }
+        public string CNStatus { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace valriZa.Models
+{
+    public class GetUserClientDetail_Result
+    {
+
+            public int ClientID { get; set; }
+            public string ClientName { get; set; }
+        
+    }
+}

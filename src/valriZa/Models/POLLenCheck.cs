@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public partial class POLLenCheck
+    {
+        public int PODLen { get; set; }
+    }
+}

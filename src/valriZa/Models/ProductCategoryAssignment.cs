@@ -1,0 +1,13 @@
+namespace valriZa.Models
+{
+    using System;
+    
+    public partial class ProductCategoryAssignment
+    {
+        public int AccountID { get; set; }
+        public int CategoryID { get; set; }
+        public int ProductID { get; set; }
+        public string EditedBy { get; set; }
+        public System.DateTime EditedOn { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public partial class ReasonFinalStatu
+    {
+        public string FinalStatus { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace valriZa.Models
+{
+    public partial class ReasonStatu
+    {
+        public string StatusDesc { get; set; }
+    }
+}
