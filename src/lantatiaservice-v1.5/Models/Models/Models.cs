@@ -267,7 +267,6 @@ namespace valriZa.Models
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<SearchCNByRefNo_Result>("SearchCNByRefNo", refNoParameter, accountCodeIDParameter);
         }
     
-        public virtual DbSet<ReasonStatu> ReasonStatus { get; set; }
     }
 
     public class HRMBranch

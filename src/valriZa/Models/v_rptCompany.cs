@@ -1,0 +1,6 @@
+namespace valriZa.Models
+{
+    public class v_rptCompany
+    {
+    }
+}
