@@ -1,6 +1,6 @@
 // Part of the MariaDB stand-in provider (see MariaDbProviderServices.cs): MariaDB SQL for the query trees that
-// valriZa makes, a projection of columns over a limit over a filter over a table. Each input is a derived table
-// named by its binding variable.
+// valriZa makes, a projection of columns over a limit over a filter of equalities over a table. Each input is
+// a derived table named by its binding variable.
 using System;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
@@ -28,8 +28,6 @@ namespace MariaDbEntityFramework
                     return "SELECT * FROM " + From(filter.Input) + " WHERE " + Sql(filter.Predicate);
                 case DbLimitExpression limit:
                     return Sql(limit.Argument) + " LIMIT " + Sql(limit.Limit);
-                case DbScanExpression scan:
-                    return "SELECT * FROM " + Table(scan);
                 case DbPropertyExpression property:
                     return Sql(property.Instance) + "." + Quote(property.Property.Name);
                 case DbVariableReferenceExpression variable:
@@ -44,10 +42,8 @@ namespace MariaDbEntityFramework
                     return "(" + Sql(and.Left) + " AND " + Sql(and.Right) + ")";
                 case DbOrExpression or:
                     return "(" + Sql(or.Left) + " OR " + Sql(or.Right) + ")";
-                case DbNotExpression not:
-                    return "(NOT " + Sql(not.Argument) + ")";
-                case DbComparisonExpression comparison:
-                    return "(" + Sql(comparison.Left) + " " + Operator(comparison.ExpressionKind) + " " + Sql(comparison.Right) + ")";
+                case DbComparisonExpression equals when equals.ExpressionKind == DbExpressionKind.Equals:
+                    return "(" + Sql(equals.Left) + " = " + Sql(equals.Right) + ")";
             }
             throw new NotSupportedException("MariaDbEntityFramework writes no SQL for " + expression.ExpressionKind);
         }
@@ -65,22 +61,9 @@ namespace MariaDbEntityFramework
             return Quote(set.Table ?? set.Name);
         }
 
-        private static string Operator(DbExpressionKind kind)
-        {
-            switch (kind)
-            {
-                case DbExpressionKind.Equals: return "=";
-                case DbExpressionKind.NotEquals: return "<>";
-                case DbExpressionKind.LessThan: return "<";
-                case DbExpressionKind.LessThanOrEquals: return "<=";
-                case DbExpressionKind.GreaterThan: return ">";
-                default: return ">=";
-            }
-        }
-
         private static string Quote(string name)
         {
-            return "`" + name.Replace("`", "``") + "`";
+            return "`" + name + "`";
         }
     }
 }
