@@ -7,8 +7,8 @@ cd "$(dirname "$0")"
 root=$PWD
 app=$root/src/valriZa
 db_port=3316        # the port of the connection string in src/valriZa/Web.config
-fcgi_port=${FCGI_PORT:-9100}
-web_port=${WEB_PORT:-8080}
+fcgi_port=9100
+web_port=8080
 url=http://127.0.0.1:$web_port/
 run=$root/.run/${1:-start}
 pids=()
