@@ -1,3 +1,4 @@
+using System.Net;
 using System.Net.Http.Headers;
 
 namespace valriZa.Tests;
@@ -36,5 +37,30 @@ public class HomeTests
         var page = await Upload(portal, "", "");
 
         Assert.Contains("File upload failed!!", page);
+    }
+
+    [Fact]
+    public async Task AVisitorWhoHasNotSignedInCannotUploadAFile()
+    {
+        using var portal = new Portal();
+
+        var page = await Upload(portal, "anon" + portal.Account + ".txt", "CN100\n");
+
+        Assert.DoesNotContain("File Uploaded Successfully!!", page);
+        Assert.Contains("/Login/CheckLogin", page);
+    }
+
+    [Fact]
+    public async Task TheUploadedFileIsNotServedBack()
+    {
+        using var portal = new Portal();
+        portal.AddUser();
+        await portal.SignIn();
+        var fileName = "kept" + portal.Account + ".txt";
+        await Upload(portal, fileName, "CN100\n");
+
+        Assert.Equal(HttpStatusCode.NotFound, (await portal.Client.GetAsync("Uploads/" + fileName)).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await portal.Client.GetAsync("App_Data/Uploads/" + fileName)).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await portal.Client.GetAsync("Home/ReadDataFromFile")).StatusCode);
     }
 }

@@ -64,4 +64,18 @@ public class ShipperAdviceTests
         Assert.Equal("false", await Advise(portal, ours[0]));
         Assert.Contains("<td>" + ours[0] + "</td>", await portal.Client.GetStringAsync("Home/ShipperAdvice"));
     }
+
+    [Fact]
+    public async Task AVisitorWhoHasNotSignedInSeesNoListAndCannotAdvise()
+    {
+        using var portal = new Portal();
+        portal.Execute("INSERT INTO Booking (CNNo, AccountNo, CNStatus) VALUES (@p0, '0', 'Undelivered')", "Z" + portal.Account);
+        portal.Execute("INSERT INTO ReasonPhaseI (CNNo, ReasonStatus, BranchRemarks) VALUES (@p0, 'Refused', 'door locked')", "Z" + portal.Account);
+
+        var response = await portal.Client.GetAsync("Home/ShipperAdvice");
+
+        Assert.Equal("/Login", response.RequestMessage!.RequestUri!.AbsolutePath);
+        Assert.DoesNotContain("Z" + portal.Account, await response.Content.ReadAsStringAsync());
+        Assert.Equal("false", await Advise(portal, "Z" + portal.Account));
+    }
 }

@@ -25,6 +25,10 @@ namespace valriZa.Controllers
         [HttpGet]
         public ActionResult ShipperAdvice()
         {
+            if (Session["LoginID"] == null)
+            {
+                return RedirectToAction("Index", "Login");
+            }
             bool ShipperAdviceFlag = true;
             int accountID = Convert.ToInt32(Session["AccountCodeID"]);
             var shipperAdvice = db.GetReasonedCNForShipperAdvice(accountID, ShipperAdviceFlag).ToList();
@@ -34,6 +38,10 @@ namespace valriZa.Controllers
         public string UpdateShipperAdvice(string CNNO, string CNStatus, string reasonStatus, string branchRemarks, string ReasonCode, string OtherInst, string CallbackTime)
         {
 
+            if (Session["LoginID"] == null)
+            {
+                return "false";
+            }
               WebUser WebUsers = new WebUser();
                            string LoginID = Session["LoginID"].ToString();
                 WebUsers = db.WebUsers.Where(x => (x.LoginID == LoginID)).FirstOrDefault();
@@ -52,11 +60,15 @@ namespace valriZa.Controllers
         [HttpPost]
         public ActionResult GetCNFromFile(HttpPostedFileBase file)
         {
+            if (Session["LoginID"] == null)
+            {
+                return RedirectToAction("Index", "Login");
+            }
             try
             {
                 if (file.ContentLength > 0)
                 {
-                    string _path = Server.MapPath("~/Uploads/");
+                    string _path = Server.MapPath("~/App_Data/Uploads/");
                     if (!Directory.Exists(_path))
                     {
                         Directory.CreateDirectory(_path);
@@ -80,7 +92,7 @@ namespace valriZa.Controllers
 
 
         //TO READ FROM UPLOADED TEXT FILE
-        public string ReadDataFromFile(string path)
+        private string ReadDataFromFile(string path)
         {
             string data = "";
             try
