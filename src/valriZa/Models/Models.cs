@@ -1,6 +1,330 @@
 namespace valriZa.Models
 {
     using System;
+    using System.Collections.Generic;
+
+    public class HRMBranch
+    {
+        public int BranchID { get; set; }
+        public string BranchName { get; set; }
+        public int IsAvtive { get; set; }
+    }
+
+    public class HRMCourierOfficer
+    {
+        public int CourierID { get; set; }
+        public string CourierName { get; set; }
+        public string Designation { get; set; }
+        public Nullable<int> BranchID { get; set; }
+    }
+
+    public class HRMEmployee
+    {
+        public int EmployeeID { get; set; }
+        public string EmployeeName { get; set; }
+        public string Designation { get; set; }
+        public Nullable<int> BranchID { get; set; }
+        public string BranchName { get; set; }
+    }
+
+    public class HRMEmployeesActive
+    {
+        public int EmployeeID { get; set; }
+        public string EmployeeName { get; set; }
+        public string Designation { get; set; }
+        public Nullable<int> BranchID { get; set; }
+        public string BranchName { get; set; }
+    }
+
+    public class HRMEmployeesAll
+    {
+        public int EmployeeID { get; set; }
+        public string EmployeeName { get; set; }
+        public string Designation { get; set; }
+        public Nullable<int> BranchID { get; set; }
+        public string BranchName { get; set; }
+    }
+
+    public class HUB
+    {
+        public int HubID { get; set; }
+        public string HubDesc { get; set; }
+        public string HubShortDesc { get; set; }
+    }
+
+    public class InternationalVendor
+    {
+        public int VendorID { get; set; }
+        public string VendorName { get; set; }
+    }
+
+    public class InvDemand
+    {
+        public int ID { get; set; }
+        public Nullable<System.DateTime> DemandDate { get; set; }
+        public string Type { get; set; }
+        public int AccountID { get; set; }
+        public int VendorID { get; set; }
+        public Nullable<int> LoginBranchID { get; set; }
+        public string EnteredBy { get; set; }
+        public Nullable<System.DateTime> EnteredOn { get; set; }
+        public bool Locked { get; set; }
+    }
+
+    public class InvDemandDtl
+    {
+        public int ID { get; set; }
+        public string Type { get; set; }
+        public string ItemCode { get; set; }
+        public string ItemModel { get; set; }
+        public string IMENo { get; set; }
+        public string ItemMacAddress { get; set; }
+        public string ItemSerialNo { get; set; }
+        public double Qty { get; set; }
+    }
+
+    public class InvGetItemStock_Result
+    {
+        public string BatchNo { get; set; }
+        public Nullable<double> Qty { get; set; }
+    }
+
+    public class InvIGP
+    {
+        public int ID { get; set; }
+        public Nullable<System.DateTime> IGPDate { get; set; }
+        public string Type { get; set; }
+        public int AccountID { get; set; }
+        public int BranchID { get; set; }
+        public int LoginBranchID { get; set; }
+        public string EnteredBy { get; set; }
+        public Nullable<System.DateTime> EnteredOn { get; set; }
+        public bool Locked { get; set; }
+    }
+
+    public class InvIGPDtl
+    {
+        public int ID { get; set; }
+        public string ItemCode { get; set; }
+        public string Type { get; set; }
+        public string ItemModel { get; set; }
+        public string IMENo { get; set; }
+        public string ItemMacAddress { get; set; }
+        public string ItemSerialNo { get; set; }
+        public double Rate { get; set; }
+        public double IGPQty { get; set; }
+        public double IGPValue { get; set; }
+        public int SINID { get; set; }
+        public int DemandID { get; set; }
+    }
+
+    public class InvItemColor
+    {
+        public int ID { get; set; }
+        public string Color { get; set; }
+    }
+
+    public class InvItemDefinition
+    {
+        public string ItemCode { get; set; }
+        public string ItemDesc { get; set; }
+        public int ItemColor { get; set; }
+        public double ItemRate { get; set; }
+        public string EnteredBy { get; set; }
+        public Nullable<System.DateTime> EnteredOn { get; set; }
+        public string EditedBy { get; set; }
+        public Nullable<System.DateTime> Editedon { get; set; }
+        public bool Locked { get; set; }
+    }
+
+    public class InvSIN
+    {
+        public int ID { get; set; }
+        public Nullable<System.DateTime> SINDate { get; set; }
+        public string Type { get; set; }
+        public int CourierID { get; set; }
+        public int BranchID { get; set; }
+        public int LoginBranchID { get; set; }
+        public string EnteredBy { get; set; }
+        public Nullable<System.DateTime> EnteredOn { get; set; }
+        public bool Locked { get; set; }
+    }
+
+    public class InvSINDtl
+    {
+        public int ID { get; set; }
+        public string ItemCode { get; set; }
+        public string Type { get; set; }
+        public string ItemModel { get; set; }
+        public string IMENo { get; set; }
+        public string ItemMacAddress { get; set; }
+        public string ItemSerialNo { get; set; }
+        public double IGPQty { get; set; }
+        public double Rate { get; set; }
+        public double SINQty { get; set; }
+        public double SINValue { get; set; }
+        public int IGPID { get; set; }
+        public Nullable<int> CityID { get; set; }
+    }
+
+    public class lupDeManifest_Result
+    {
+        public string TransitNumber { get; set; }
+        public string TransitReceiptCode { get; set; }
+        public System.DateTime TransitReceiptDate { get; set; }
+        public string BasSackDetail { get; set; }
+    }
+
+    public class Manifest
+    {
+        public string ManifestCode { get; set; }
+        public int DestStationID { get; set; }
+        public int HomeBranchID { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+        public string EditedBy { get; set; }
+        public Nullable<System.DateTime> EditedOn { get; set; }
+        public bool Locked { get; set; }
+    }
+
+    public class ManifestDetail
+    {
+        public string ManifestCode { get; set; }
+        public int ManifestID { get; set; }
+        public string CN { get; set; }
+        public string PBag { get; set; }
+        public string Sack { get; set; }
+    }
+
+    public class Manifesting
+    {
+        public string PBagNum { get; set; }
+        public string SackNum { get; set; }
+        public string CNNo { get; set; }
+        public int DestStationID { get; set; }
+        public int HomeBranchID { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+        public Nullable<System.DateTime> PBagManifestDate { get; set; }
+        public Nullable<System.DateTime> SackManifestDate { get; set; }
+    }
+
+    public class Material
+    {
+        public int MaterialID { get; set; }
+        public string MaterialDesc { get; set; }
+    }
+
+    public class MobileAppUser
+    {
+        public int EmployeeID { get; set; }
+        public string EmployeeName { get; set; }
+        public string Password { get; set; }
+    }
+
+    public class Module
+    {
+        public int ModuleID { get; set; }
+        public string ModuleName { get; set; }
+    }
+
+    public class NewsFeed
+    {
+        public int NewsID { get; set; }
+        public string Details { get; set; }
+        public int Fk_Headline { get; set; }
+        public System.DateTime Date { get; set; }
+    
+        public virtual NewsHeadline NewsHeadline { get; set; }
+    }
+
+    public class NewsHeadline
+    {
+        public NewsHeadline()
+        {
+            this.NewsFeeds = new HashSet<NewsFeed>();
+        }
+    
+        public int HeadlineID { get; set; }
+        public string Headline { get; set; }
+    
+        public virtual ICollection<NewsFeed> NewsFeeds { get; set; }
+    }
+
+    public class OrderBulk
+    {
+        public int OrderID { get; set; }
+        public string OrderNo { get; set; }
+        public System.DateTime OrderDate { get; set; }
+        public string OrderStatus { get; set; }
+        public string CommunicationMode { get; set; }
+        public int ClientID { get; set; }
+        public int ProductID { get; set; }
+        public int CategoryID { get; set; }
+        public int OrderTakenBy { get; set; }
+        public string OrderGivenBy { get; set; }
+        public string ContactPerson { get; set; }
+        public string ExpectedPickupPhone { get; set; }
+        public string ExpectedPickupAddress { get; set; }
+        public string OtherDetail { get; set; }
+        public System.DateTime ExpectedDate { get; set; }
+        public System.DateTime ExpectedTime { get; set; }
+        public double ExpectedQty { get; set; }
+        public bool Synced { get; set; }
+        public int BranchID { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+        public string Editedby { get; set; }
+        public Nullable<System.DateTime> EditedOn { get; set; }
+        public bool Locked { get; set; }
+        public bool IsReconciledWithBooking { get; set; }
+        public bool IsSOA { get; set; }
+        public Nullable<System.DateTime> KPIData { get; set; }
+        public Nullable<System.DateTime> KPIReturn { get; set; }
+    }
+
+    public class OrderDetail
+    {
+        public int PickupID { get; set; }
+        public int OrderID { get; set; }
+        public string PickupAddress { get; set; }
+        public string PickupPhone { get; set; }
+        public System.DateTime PickupDateTime { get; set; }
+        public double PickupQty { get; set; }
+        public string PickupCompleted { get; set; }
+        public string SortedShipment { get; set; }
+        public string PickupDetail { get; set; }
+        public string PickupBy { get; set; }
+        public string PickupType { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+        public System.DateTime LastUpdateDate { get; set; }
+        public string HomeBranch { get; set; }
+    }
+
+    public class OrderRateHeavyLogistic
+    {
+        public int HomeCity { get; set; }
+        public int DestCity { get; set; }
+        public int RatePerKg { get; set; }
+    }
+
+    public class PaymentCOD
+    {
+        public int PaymentID { get; set; }
+        public string RefNo { get; set; }
+        public System.DateTime PaymentDate { get; set; }
+        public string EnteredBy { get; set; }
+        public System.DateTime EnteredOn { get; set; }
+        public string EditedBy { get; set; }
+        public Nullable<System.DateTime> EditedOn { get; set; }
+        public bool Locked { get; set; }
+    }
+}
+
+namespace valriZa.Models
+{
+    using System;
     using System.Data.Entity;
     using System.ComponentModel.DataAnnotations.Schema;
 
