@@ -32,7 +32,7 @@ namespace valriZa.Controllers
             bool ShipperAdviceFlag = true;
             int accountID = Convert.ToInt32(Session["AccountCodeID"]);
             var shipperAdvice = db.GetReasonedCNForShipperAdvice(accountID, ShipperAdviceFlag).ToList();
-            return View(shipperAdvice.ToList());
+            return View(shipperAdvice);
         }
 
         public string UpdateShipperAdvice(string CNNO, string CNStatus, string reasonStatus, string branchRemarks, string ReasonCode, string OtherInst, string CallbackTime)
@@ -42,14 +42,13 @@ namespace valriZa.Controllers
             {
                 return "false";
             }
-              WebUser WebUsers = new WebUser();
                            string LoginID = Session["LoginID"].ToString();
-                WebUsers = db.WebUsers.Where(x => (x.LoginID == LoginID)).FirstOrDefault();
+                WebUser webUser = db.WebUsers.Where(x => (x.LoginID == LoginID)).FirstOrDefault();
               
-                if (WebUsers != null)
+                if (webUser != null)
                 {
 
-                db.UpdateReasonForShipperAdvice(WebUsers.BranchID, CNNO, ReasonCode, OtherInst, Convert.ToDateTime(CallbackTime), Session["LoginID"].ToString());
+                db.UpdateReasonForShipperAdvice(webUser.BranchID, CNNO, ReasonCode, OtherInst, Convert.ToDateTime(CallbackTime), LoginID);
                 
                 return "true";
                 }
@@ -97,7 +96,6 @@ namespace valriZa.Controllers
             string data = "";
             try
             {
-                var counter = 0;
                 string line;
                 //read document using StreamReader 
                 StreamReader file = new StreamReader(path);
@@ -105,7 +103,6 @@ namespace valriZa.Controllers
                 {
                     if (data == "") { data = line; }
                     else { data = data + "," + line; }
-                    counter++;
                 }
                 file.Close();
             }

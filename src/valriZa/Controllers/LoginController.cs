@@ -20,16 +20,15 @@ namespace valriZa.Controllers
             NORTEMEX_TESTEntities db = new NORTEMEX_TESTEntities();
             try
             {
-                WebUser WebUsers = new WebUser();
-                WebUsers = db.WebUsers.Where(x => x.LoginID == loginId && x.UserPassword == password).FirstOrDefault();
-                if (WebUsers != null)
+                WebUser webUser = db.WebUsers.Where(x => x.LoginID == loginId && x.UserPassword == password).FirstOrDefault();
+                if (webUser != null)
                 {
                     SuccessFlag = "true";
-                    Session["LoginID"] = WebUsers.LoginID;
+                    Session["LoginID"] = webUser.LoginID;
                     Session["LoginIDCheck"] = true;
-                    Session["UserName"] = WebUsers.Name;
-                    Session["AccountCodeID"] = WebUsers.AccountCodeID;
-                    Session["RoleID"] = WebUsers.Role;
+                    Session["UserName"] = webUser.Name;
+                    Session["AccountCodeID"] = webUser.AccountCodeID;
+                    Session["RoleID"] = webUser.Role;
                 }
                 else
                 {
