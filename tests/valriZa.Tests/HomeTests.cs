@@ -27,7 +27,7 @@ public class HomeTests
     }
 
     [Fact]
-    public async Task PostingTheFormWithNoFileChosenFails()
+    public async Task PostingTheFormWithNoFileChosenOrAnEmptyFileFails()
     {
         using var portal = new Portal();
         portal.AddUser();
@@ -35,8 +35,11 @@ public class HomeTests
 
         // What a browser sends for a file input left empty: a part with no file name and no content.
         var page = await Upload(portal, "", "");
+        var emptyFilePage = await Upload(portal, "empty" + portal.Account + ".txt", "");
 
         Assert.Contains("File upload failed!!", page);
+        Assert.Contains("File upload failed!!", emptyFilePage);
+        Assert.DoesNotContain("Successfully", emptyFilePage);
     }
 
     [Fact]

@@ -44,3 +44,31 @@ public class LoginTests
         Assert.Equal("/Login", response.RequestMessage!.RequestUri!.AbsolutePath);
     }
 }
+
+// Runs alone, after the others, as it takes the users' table away from the program for a moment.
+[CollectionDefinition("Database fails", DisableParallelization = true)]
+public class DatabaseFails;
+
+[Collection("Database fails")]
+public class LoginWhileTheDatabaseFailsTests
+{
+    [Fact]
+    public async Task ALoginThatCannotBeCheckedIsAnErrorAndNotAWrongPassword()
+    {
+        using var portal = new Portal();
+        var form = new FormUrlEncodedContent(new Dictionary<string, string> { ["loginId"] = portal.LoginId, ["password"] = "secret" });
+
+        portal.Execute("RENAME TABLE WebUsers TO WebUsersAway");
+        try
+        {
+            var response = await portal.Client.PostAsync("Login/CheckLogin", form);
+
+            Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+            Assert.NotEqual("false", await response.Content.ReadAsStringAsync());
+        }
+        finally
+        {
+            portal.Execute("RENAME TABLE WebUsersAway TO WebUsers");
+        }
+    }
+}

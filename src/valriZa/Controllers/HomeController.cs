@@ -77,8 +77,12 @@ namespace valriZa.Controllers
                     ViewBag.Message = "File uploaded successfully.";
                     ViewBag.data =ReadDataFromFile(_path + Path.GetFileName(file.FileName));
                     ViewBag.name = "My Name is Sam";
+                    ViewBag.Message = "File Uploaded Successfully!!";
                 }
-                ViewBag.Message = "File Uploaded Successfully!!";
+                else
+                {
+                    ViewBag.Message = "File upload failed!!";
+                }
                 return PartialView("~/Views/Home/Index.cshtml");
             }
             catch
@@ -98,20 +102,31 @@ namespace valriZa.Controllers
             {
                 string line;
                 //read document using StreamReader 
-                StreamReader file = new StreamReader(path);
-                while ((line = file.ReadLine()) != null)
+                using (StreamReader file = new StreamReader(path))
                 {
-                    if (data == "") { data = line; }
-                    else { data = data + "," + line; }
+                    while ((line = file.ReadLine()) != null)
+                    {
+                        if (data == "") { data = line; }
+                        else { data = data + "," + line; }
+                    }
                 }
-                file.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine("The file could not be read:");
                 Console.WriteLine(e.Message);
+                throw;
             }
             return data;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                db.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
 

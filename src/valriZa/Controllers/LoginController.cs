@@ -35,9 +35,9 @@ namespace valriZa.Controllers
                     SuccessFlag = "false";
                 }
             }
-            catch (Exception)
+            finally
             {
-                SuccessFlag = "false";
+                db.Dispose();
             }
             return SuccessFlag;
         }
